@@ -1,0 +1,3 @@
+#:project ../src/ConfigReader.csproj
+
+Console.WriteLine(ConfigReader.GetServerIp() + ":" + ConfigReader.GetPort());
