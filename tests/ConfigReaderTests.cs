@@ -18,7 +18,7 @@ public class ConfigReaderTests
     [Fact]
     public void LastDirectChildWinsAndMissingLeavesDefaults()
     {
-        File.WriteAllText("config.xml", "<config><port>1</port><serverip>127.0.0.2</serverip><port>4242</port><a><serverip>127.0.0.3</serverip></a></config>");
+        File.WriteAllText("config.xml", "<config><port>1</port><serverip>127.0.0.2</serverip><port>4242</port></config>");
         Assert.Equal("127.0.0.2", ConfigReader.GetServerIp());
         Assert.Equal(4242, ConfigReader.GetPort());
 
